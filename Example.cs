@@ -12,6 +12,7 @@ while (Console.ReadLine() is { } line)
     var input = Array.ConvertAll(line.Split(' '), float.Parse);
     Input.axes = new() { ["Horizontal"] = input[0], ["Vertical"] = input[1], ["Mouse X"] = input[2] };
     Input.keyDown = input[3] == 1 ? KeyCode.Space : null;
+    Time.deltaTime = input[4];
     foreach (var script in scripts)
         script.GetType().GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(script, null);
     Console.WriteLine($"velocity {player.Rigid.velocity:F1}");

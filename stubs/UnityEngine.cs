@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, on System.Numerics.
+// A plain stand-in for the Unity engine.
 global using System.Numerics;
 global using LayerMask = int;
 
@@ -22,7 +22,7 @@ public class GameObject { public string name, tag; public int layer; }
 public class Component { public Transform transform = new(); public GameObject gameObject; }
 public class MonoBehaviour : Component { }
 public class Camera : Component { }
-public enum ForceMode { Force, Impulse }
+public enum ForceMode { Impulse }
 public enum KeyCode { Space }
 public record struct Bounds(Vector3 center);
 public class Collider : Component { public Bounds bounds; }
@@ -37,12 +37,13 @@ public class Transform
     public void Rotate(Vector3 eulers) => yaw += eulers.Y * MathF.PI / 180;
 }
 
-// A force acts for a 0.02 s step on a mass of 1.
 public class Rigidbody
 {
     public Vector3 velocity;
-    public void AddForce(Vector3 force, ForceMode mode = default) => velocity += mode == ForceMode.Impulse ? force : force * 0.02f;
+    public void AddForce(Vector3 force, ForceMode mode) => velocity += force;
 }
+
+public static class Time { public static float deltaTime; }
 
 public static class Input
 {

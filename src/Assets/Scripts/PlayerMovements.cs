@@ -24,7 +24,7 @@ public class PlayerMovements : MonoBehaviour {
             Gravity = 15f;
           }
         }
-        Rigid.AddForce(Vector3.down * Gravity);
+        Rigid.AddForce(Vector3.down * Gravity * Time.deltaTime, ForceMode.Impulse);
     }
     #endregion
 }
