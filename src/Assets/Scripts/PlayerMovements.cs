@@ -13,10 +13,10 @@ public class PlayerMovements : MonoBehaviour {
         float Horizontal = Input.GetAxis("Horizontal");
         float Vertical = Input.GetAxis("Vertical");
         float MouseX = Input.GetAxis("Mouse X");
-        Vector3 MoveSpd = transform.forward * Vertical + transform.right * Horizontal;
-        MoveSpd = MoveSpd.normalized;
-        MoveSpd *= MoveSpeed;
-        Rigid.velocity = new Vector3(MoveSpd.x, Rigid.velocity.y, MoveSpd.z);
+        Vector3 Velocity = transform.forward * Vertical + transform.right * Horizontal;
+        Velocity = Velocity.normalized;
+        Velocity *= MoveSpeed;
+        Rigid.velocity = new Vector3(Velocity.x, Rigid.velocity.y, Velocity.z);
         transform.Rotate(Vector3.up * MouseX * MouseSensitivity);
         if(Input.GetKeyDown(KeyCode.Space)) {
           Rigid.AddForce(transform.up * JumpForce, ForceMode.Impulse);
